@@ -1,0 +1,16 @@
+namespace Varwin.Types.AttachedMessage_75faf72e6fd24379a204c18c4279b4d0
+{
+	public enum HorizontalAlignment
+	{
+		Left,
+		Center,
+		Right
+	}
+
+	public enum VerticalAlignment
+	{
+		Top,
+		Center,
+		Bottom
+	}
+}
