@@ -18,7 +18,7 @@ namespace Varwin.Types.AttachedMessage_75faf72e6fd24379a204c18c4279b4d0
 	/// input, logs and returns on a bad value, and otherwise forwards to AttachedMessage_0 inside a
 	/// try/catch tied to the panel's game object.
 	/// </summary>
-	public  class AttachedMessageWrapper : Wrapper
+	public class AttachedMessageWrapper : Wrapper
 	{
 		
 		public readonly Varwin.Public.VarwinObjectDescriptor VarwinObjectDescriptor;
