@@ -6,7 +6,6 @@ using UnityEngine;
 using UnityEngine.UI;
 using Varwin;
 using Varwin.Public;
-using Varwin.Types.AttachedMessage_75faf72e6fd24379a204c18c4279b4d0;
 using TMPro;
 using Varwin.Data;
 
