@@ -488,8 +488,8 @@ namespace Varwin.Types.AttachedMessage_75faf72e6fd24379a204c18c4279b4d0
 		[ArgsFormat("#{%}", null, null, null, null, null, null, "○{%}", null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, "#{%}", null, null, null, null, null, null, "№{%}")]
 		public event AttachedMessage.ButtonEvent ButtonClicked;
 		/// <summary>
-		/// Public so the constructor can subscribe it to the panel; the null-conditional call makes
-		/// a click with no logic subscribers a no-op.
+		/// The constructor subscribes it to the panel; the null-conditional call makes a click with
+		/// no logic subscribers a no-op.
 		/// </summary>
 		public void ButtonClickedInvoke(int index) => ButtonClicked?.Invoke(index);
 									
